@@ -115,7 +115,7 @@ namespace Metin2AntiCalc
                 this.textBox1.Text = this._laststring;
                 this.textBox1.SelectionStart = this.textBox1.TextLength;
             }
-            else if (value > 0x3ffff)
+            else if (value > 0x3ffff || value < 0)
             {
                 this.textBox1.Text = this._laststring;
                 this.textBox1.SelectionStart = this.textBox1.TextLength;

@@ -75,7 +75,7 @@ namespace Metin2AntiCalc.Tests
                     .Select(b => b.Index).OrderBy(i => i).ToArray();
                 Assert.Equal(new[] { 5, 6, 9, 11, 13, 14, 15 }, unticked);
 
-                foreach (string bad in new[] { "12a", "262144" })
+                foreach (string bad in new[] { "12a", "262144", "-5" })
                 {
                     field.Text = bad;
                     Assert.Equal("30000", field.Text);
