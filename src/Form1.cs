@@ -11,7 +11,6 @@ namespace Metin2AntiCalc
     /// </summary>
     public class Form1 : Form
     {
-        // Methods
         public Form1()
         {
             this.InitializeComponent();
@@ -543,7 +542,6 @@ namespace Metin2AntiCalc
             base.PerformLayout();
         }
 
-        // Fields
         private IContainer components = null;
         /// <summary>
         /// Starts as "0" to match textBox1's initial text.
