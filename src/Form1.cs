@@ -74,9 +74,9 @@ namespace Metin2AntiCalc
             return capabilities;
         }
 
-        private void updateChecks(int i)
+        private void updateChecks(int antiflag)
         {
-            bool[] capabilities = this._antiFlagtoBoolArray(i);
+            bool[] capabilities = this._antiFlagtoBoolArray(antiflag);
             foreach (Control control in this.Controls)
             {
                 if (!(control is MetroCheckBox))
