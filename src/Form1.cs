@@ -61,7 +61,7 @@ namespace Metin2AntiCalc
             for (int i = 0x11; i > -1; i--)
             {
                 double value = Math.Pow(2.0, i);
-                if (antiflag > Math.Pow(2.0, i))
+                if (antiflag > value)
                 {
                     capabilities[i] = true;
                     antiflag -= Convert.ToInt32(value);
