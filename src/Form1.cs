@@ -35,7 +35,7 @@ namespace Metin2AntiCalc
 
         private void UpdateAntiflag(object sender, EventArgs e)
         {
-            bool[] capabilities = new bool[0x12];
+            bool[] capabilities = new bool[18];
             // Only direct children of the form are scanned, so a box placed inside a panel would
             // be ignored.
             foreach (Control control in this.Controls)
@@ -57,8 +57,8 @@ namespace Metin2AntiCalc
             // With this increment the strict > below acts as >= on the original value. For 5: 6 >
             // 4 sets bit 2, 2 > 2 leaves bit 1 clear, 2 > 1 sets bit 0.
             antiflag++;
-            bool[] capabilities = new bool[0x12];
-            for (int i = 0x11; i > -1; i--)
+            bool[] capabilities = new bool[18];
+            for (int i = 17; i > -1; i--)
             {
                 double value = Math.Pow(2.0, i);
                 if (antiflag > value)
